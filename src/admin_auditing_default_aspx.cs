@@ -630,6 +630,347 @@ this.GridActionsComboBox = @__Ctrl257;
             __ctrl = @__Ctrl258;
             return __ctrl;
         }
+        
+        private static global::System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = global::System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Runtime", false)?.GetMethod("SetTraceData");
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public admin_auditing_default_aspx() {
+            ((global::System.Web.UI.TemplateControl)(this)).AppRelativeVirtualPath = "~/admin/auditing/default.aspx";
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        private void __PageInspector_SetTraceData(object control, object data, int start, int length, bool isLiteral) {
+            if (__PageInspector_SetTraceDataMethod != null) {
+                __PageInspector_SetTraceDataMethod.Invoke(null, new object[] { control, data, start, length, isLiteral });
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridDateTimeColumn __BuildControl__control168() {
+            Telerik.Web.UI.GridDateTimeColumn __ctrl;
+
+            Telerik.Web.UI.GridDateTimeColumn gridDateTimeColumn = new Telerik.Web.UI.GridDateTimeColumn();
+            gridDateTimeColumn.DataField = "AuditDate";
+            gridDateTimeColumn.UniqueName = "AuditDate";
+            gridDateTimeColumn.SortExpression = "AuditDate";
+            gridDateTimeColumn.HeaderText = "Date";
+            gridDateTimeColumn.DataFormatString = "{0:yyyy-MM-dd HH:mm:ss}";
+            gridDateTimeColumn.DataType = typeof(global::System.DateTime);
+            gridDateTimeColumn.AutoPostBackOnFilter = true;
+            gridDateTimeColumn.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.GreaterThanOrEqualTo;
+            __ctrl = gridDateTimeColumn;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control169() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+
+            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn = new Telerik.Web.UI.GridTemplateColumn();
+            gridTemplateColumn.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control170), null);
+            gridTemplateColumn.DataField = "UserName";
+            gridTemplateColumn.UniqueName = "UserName";
+            gridTemplateColumn.SortExpression = "UserName";
+            gridTemplateColumn.HeaderText = "User";
+            gridTemplateColumn.DataType = typeof(string);
+            gridTemplateColumn.AutoPostBackOnFilter = true;
+            gridTemplateColumn.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            __ctrl = gridTemplateColumn;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control170(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl171 = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl171.DataBinding += new global::System.EventHandler(this.@__DataBinding__control171);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl171);
+        }
+        
+        public void @__DataBinding__control171(object sender, global::System.EventArgs e) {
+            global::System.Web.UI.DataBoundLiteralControl target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            target.SetDataBoundString(0, global::System.Web.HttpUtility.HtmlEncode(global::System.Convert.ToString(Eval("UserName"), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control173() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+
+            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn = new Telerik.Web.UI.GridTemplateColumn();
+            gridTemplateColumn.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control174), null);
+            gridTemplateColumn.DataField = "Category";
+            gridTemplateColumn.UniqueName = "Category";
+            gridTemplateColumn.SortExpression = "Category";
+            gridTemplateColumn.HeaderText = "Category";
+            gridTemplateColumn.DataType = typeof(string);
+            gridTemplateColumn.AutoPostBackOnFilter = true;
+            gridTemplateColumn.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            __ctrl = gridTemplateColumn;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control174(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl175 = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl175.DataBinding += new global::System.EventHandler(this.@__DataBinding__control175);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl175);
+        }
+        
+        public void @__DataBinding__control175(object sender, global::System.EventArgs e) {
+            global::System.Web.UI.DataBoundLiteralControl target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            target.SetDataBoundString(0, global::System.Web.HttpUtility.HtmlEncode(global::System.Convert.ToString(Eval("Category"), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control177() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+
+            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn = new Telerik.Web.UI.GridTemplateColumn();
+            gridTemplateColumn.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control178), null);
+            gridTemplateColumn.DataField = "Action";
+            gridTemplateColumn.UniqueName = "Action";
+            gridTemplateColumn.SortExpression = "Action";
+            gridTemplateColumn.HeaderText = "Action";
+            gridTemplateColumn.DataType = typeof(string);
+            gridTemplateColumn.AutoPostBackOnFilter = true;
+            gridTemplateColumn.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            __ctrl = gridTemplateColumn;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control178(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl179 = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl179.DataBinding += new global::System.EventHandler(this.@__DataBinding__control179);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl179);
+        }
+        
+        public void @__DataBinding__control179(object sender, global::System.EventArgs e) {
+            global::System.Web.UI.DataBoundLiteralControl target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            target.SetDataBoundString(0, global::System.Web.HttpUtility.HtmlEncode(global::System.Convert.ToString(Eval("Action"), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control181() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+
+            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn = new Telerik.Web.UI.GridTemplateColumn();
+            gridTemplateColumn.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control182), null);
+            gridTemplateColumn.DataField = "Module";
+            gridTemplateColumn.UniqueName = "Module";
+            gridTemplateColumn.SortExpression = "Module";
+            gridTemplateColumn.HeaderText = "Module";
+            gridTemplateColumn.DataType = typeof(string);
+            gridTemplateColumn.AutoPostBackOnFilter = true;
+            gridTemplateColumn.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            __ctrl = gridTemplateColumn;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control182(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl183 = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl183.DataBinding += new global::System.EventHandler(this.@__DataBinding__control183);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl183);
+        }
+        
+        public void @__DataBinding__control183(object sender, global::System.EventArgs e) {
+            global::System.Web.UI.DataBoundLiteralControl target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            target.SetDataBoundString(0, global::System.Web.HttpUtility.HtmlEncode(global::System.Convert.ToString(Eval("Module"), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control185() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+
+            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn = new Telerik.Web.UI.GridTemplateColumn();
+            gridTemplateColumn.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control186), null);
+            gridTemplateColumn.DataField = "TableName";
+            gridTemplateColumn.UniqueName = "TableName";
+            gridTemplateColumn.SortExpression = "TableName";
+            gridTemplateColumn.HeaderText = "Table";
+            gridTemplateColumn.DataType = typeof(string);
+            gridTemplateColumn.AutoPostBackOnFilter = true;
+            gridTemplateColumn.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            __ctrl = gridTemplateColumn;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control186(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl187 = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl187.DataBinding += new global::System.EventHandler(this.@__DataBinding__control187);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl187);
+        }
+        
+        public void @__DataBinding__control187(object sender, global::System.EventArgs e) {
+            global::System.Web.UI.DataBoundLiteralControl target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            target.SetDataBoundString(0, global::System.Web.HttpUtility.HtmlEncode(global::System.Convert.ToString(Eval("TableName"), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control189() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+
+            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn = new Telerik.Web.UI.GridTemplateColumn();
+            gridTemplateColumn.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control190), null);
+            gridTemplateColumn.DataField = "RecordID";
+            gridTemplateColumn.UniqueName = "RecordID";
+            gridTemplateColumn.SortExpression = "RecordID";
+            gridTemplateColumn.HeaderText = "Record ID";
+            gridTemplateColumn.DataType = typeof(string);
+            gridTemplateColumn.AutoPostBackOnFilter = true;
+            gridTemplateColumn.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            __ctrl = gridTemplateColumn;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control190(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl191 = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl191.DataBinding += new global::System.EventHandler(this.@__DataBinding__control191);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl191);
+        }
+        
+        public void @__DataBinding__control191(object sender, global::System.EventArgs e) {
+            global::System.Web.UI.DataBoundLiteralControl target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            target.SetDataBoundString(0, global::System.Web.HttpUtility.HtmlEncode(global::System.Convert.ToString(Eval("RecordID"), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control195() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+
+            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn = new Telerik.Web.UI.GridTemplateColumn();
+            gridTemplateColumn.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control196), null);
+            gridTemplateColumn.DataField = "IPAddress";
+            gridTemplateColumn.UniqueName = "IPAddress";
+            gridTemplateColumn.SortExpression = "IPAddress";
+            gridTemplateColumn.HeaderText = "IP Address";
+            gridTemplateColumn.DataType = typeof(string);
+            gridTemplateColumn.AutoPostBackOnFilter = true;
+            gridTemplateColumn.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            __ctrl = gridTemplateColumn;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control196(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl197 = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl197.DataBinding += new global::System.EventHandler(this.@__DataBinding__control197);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl197);
+        }
+        
+        public void @__DataBinding__control197(object sender, global::System.EventArgs e) {
+            global::System.Web.UI.DataBoundLiteralControl target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            target.SetDataBoundString(0, global::System.Web.HttpUtility.HtmlEncode(global::System.Convert.ToString(Eval("IPAddress"), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control199() {
+            Telerik.Web.UI.GridTemplateColumn __ctrl;
+
+            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn = new Telerik.Web.UI.GridTemplateColumn();
+            gridTemplateColumn.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control200), null);
+            gridTemplateColumn.DataField = "ComputerName";
+            gridTemplateColumn.UniqueName = "ComputerName";
+            gridTemplateColumn.SortExpression = "ComputerName";
+            gridTemplateColumn.HeaderText = "Computer";
+            gridTemplateColumn.DataType = typeof(string);
+            gridTemplateColumn.AutoPostBackOnFilter = true;
+            gridTemplateColumn.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            __ctrl = gridTemplateColumn;
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control200(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl201 = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl201.DataBinding += new global::System.EventHandler(this.@__DataBinding__control201);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl201);
+        }
+        
+        public void @__DataBinding__control201(object sender, global::System.EventArgs e) {
+            global::System.Web.UI.DataBoundLiteralControl target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            target.SetDataBoundString(0, global::System.Web.HttpUtility.HtmlEncode(global::System.Convert.ToString(Eval("ComputerName"), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control204(global::System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl205 = new global::System.Web.UI.DataBoundLiteralControl(0, 1);
+            @__ctrl205.DataBinding += new global::System.EventHandler(this.@__DataBinding__control205);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl205);
+        }
+        
+        public void @__DataBinding__control205(object sender, global::System.EventArgs e) {
+            global::System.Web.UI.DataBoundLiteralControl target = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            target.SetDataBoundString(0, global::System.Web.HttpUtility.HtmlEncode(global::System.Convert.ToString(Eval("Description"), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control215(global::System.Web.UI.WebControls.TableItemStyle __ctrl) {
+            __ctrl.Width = new global::System.Web.UI.WebControls.Unit(300D, global::System.Web.UI.WebControls.UnitType.Pixel);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlHead __BuildControl__control1() {
+            global::System.Web.UI.HtmlControls.HtmlHead @__ctrl = new global::System.Web.UI.HtmlControls.HtmlHead("head");
+            global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl2 = new global::System.Web.UI.HtmlControls.HtmlTitle();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl2)).AddParsedSubObject(new global::System.Web.UI.LiteralControl("Auditing"));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
+    <script type=""text/javascript"">
+        function ShowReportLoading() {
+            var note = document.createElement('span'), link = document.getElementById('ExportButton');
+            note.innerHTML = ' Preparing the export...';
+            link.parentNode.insertBefore(note, link.nextSibling);
+            setTimeout(function () { note.parentNode.removeChild(note); }, 5000);
+            return true;
+        }
+        function purgeClicked(sender, args) {
+            var item = args.get_item();
+            if (!item.get_value() || !confirm(item.get_text() + ': are you sure?')) args.set_cancel(true);
+        }
+        function GridActionsIndexChanging(sender, args) {
+            if (!args.get_item().get_value()) args.set_cancel(true);
+        }
+    </script>
+"));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            @__ctrl.ID = "form1";
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControlRadGrid1());
+            @__parser.AddParsedSubObject(this.__BuildControl__control222());
+            @__parser.AddParsedSubObject(this.__BuildControlExportButton());
+            @__parser.AddParsedSubObject(this.__BuildControl__control224());
+            @__parser.AddParsedSubObject(this.__BuildControlPurgeAuditingDiv());
+            @__parser.AddParsedSubObject(this.__BuildControl__control236());
+            @__parser.AddParsedSubObject(this.__BuildControl__control237());
+            @__parser.AddParsedSubObject(this.__BuildControlGridActionsComboBox());
+            @__parser.AddParsedSubObject(this.__BuildControl__control247());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</div>\r\n"));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(admin_auditing_default_aspx __ctrl) {
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control1());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n<body>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlform1());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
     }
 }
 
