@@ -132,10 +132,11 @@ public partial class admin_auditing_default : Page
             string[] sort = parts[1].Split(':');
             view.SortExpressions.Add(new GridSortExpression { FieldName = sort[0], SortOrder = (GridSortOrder)Enum.Parse(typeof(GridSortOrder), sort[1]) });
         }
-        foreach (string[] column in parts.Skip(2).Select(p => p.Split(':')))
+        foreach (string[] saved in parts.Skip(2).Select(p => p.Split(':')))
         {
-            view.GetColumn(column[0]).OrderIndex = int.Parse(column[1]);
-            view.GetColumn(column[0]).CurrentFilterValue = HttpUtility.UrlDecode(column[2]);
+            GridColumn column = view.GetColumn(saved[0]);
+            column.OrderIndex = int.Parse(saved[1]);
+            column.CurrentFilterValue = HttpUtility.UrlDecode(saved[2]);
         }
     }
 }

@@ -197,9 +197,10 @@ namespace Telerik.Web.UI
             view.CurrentPageIndex = Math.Max(0, Math.Min(view.CurrentPageIndex, pages - 1));
             IEnumerable<DataRowView> shown = records.Cast<DataRowView>();
             if (paging) shown = shown.Skip(view.CurrentPageIndex * view.PageSize).Take(view.PageSize);
+            int itemIndex = 0;
             foreach (DataRowView record in shown)
             {
-                var item = new GridDataItem { DataItem = record, DataItemIndex = table.Rows.Count, CssClass = "rgRow" };
+                var item = new GridDataItem { DataItem = record, DataItemIndex = itemIndex++, CssClass = "rgRow" };
                 table.Rows.Add(item);
                 foreach (GridColumn column in columns)
                 {
@@ -210,13 +211,13 @@ namespace Telerik.Web.UI
                 }
                 item.DataBind();
             }
-            if (count == 0) table.Rows.Add(Row("No records to display.", columns.Count));
+            if (count == 0) table.Rows.Add(Row("rgNoRecords", "No records to display.", columns.Count));
 
             if (paging && controls)
             {
                 int page = view.CurrentPageIndex;
                 Func<int, string, string> link = (to, text) => "<a href=\"javascript:" + post + "Page$" + to + "')\">" + text + "</a> ";
-                table.Rows.Add(Row((page > 0 ? link(page - 1, "&lt; Prev") : "")
+                table.Rows.Add(Row("rgPager", (page > 0 ? link(page - 1, "&lt; Prev") : "")
                     + string.Concat(Enumerable.Range(0, pages).Select(i => i == page ? "<b>" + (i + 1) + "</b> " : link(i, (i + 1).ToString())))
                     + (page < pages - 1 ? link(page + 1, "Next &gt;") : "")
                     + " Page: <input size=\"3\" value=\"" + (page + 1) + "\" onchange=\"" + post + "Page$'+(this.value-1))\">"
@@ -226,9 +227,9 @@ namespace Telerik.Web.UI
             return table;
         }
 
-        static TableRow Row(string html, int span)
+        static TableRow Row(string cssClass, string html, int span)
         {
-            var row = new TableRow { CssClass = "rgPager" };
+            var row = new TableRow { CssClass = cssClass };
             row.Cells.Add(new TableCell { Text = html, ColumnSpan = span });
             return row;
         }
