@@ -44,7 +44,11 @@ public class AuditPageTests
     List<string[]> Rows() => Regex.Matches(page, "<tr class=\"rgRow\">(.*?)</tr>", RegexOptions.Singleline)
         .Select(r => Regex.Matches(r.Groups[1].Value, "<td[^>]*>(.*?)</td>").Select(c => c.Groups[1].Value).ToArray()).ToList();
 
-    string[] Users() => Rows().Select(r => r[Array.IndexOf(Headers(), "User")]).ToArray();
+    string[] Users()
+    {
+        int user = Array.IndexOf(Headers(), "User");
+        return Rows().Select(r => r[user]).ToArray();
+    }
 
     string[] Headers() => Regex.Matches(page, "<th[^>]*>(?:<a[^>]*>)?([^<&]*)").Select(m => m.Groups[1].Value.Trim()).ToArray();
 
