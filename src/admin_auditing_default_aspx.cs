@@ -43,28 +43,17 @@ namespace ASP {
 
             // The date column is added first, so it is the leftmost column until a user reorders
             // columns or a saved layout is applied.
-            Telerik.Web.UI.GridDateTimeColumn gridBoundColumn = this.__BuildControl__control168();
-            __ctrl.Add(gridBoundColumn);
-            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn;
-            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn1 = this.__BuildControl__control169();
-            __ctrl.Add(gridTemplateColumn1);
-            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn2 = this.__BuildControl__control173();
-            __ctrl.Add(gridTemplateColumn2);
-            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn4 = this.__BuildControl__control177();
-            __ctrl.Add(gridTemplateColumn4);
-            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn5 = this.__BuildControl__control181();
-            __ctrl.Add(gridTemplateColumn5);
-            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn6 = this.__BuildControl__control185();
-            __ctrl.Add(gridTemplateColumn6);
-            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn7 = this.__BuildControl__control189();
-            __ctrl.Add(gridTemplateColumn7);
-            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn8 = this.__BuildControl__control195();
-            __ctrl.Add(gridTemplateColumn8);
-            Telerik.Web.UI.GridTemplateColumn gridTemplateColumn9 = this.__BuildControl__control199();
-            __ctrl.Add(gridTemplateColumn9);
+            __ctrl.Add(this.__BuildControl__control168());
+            __ctrl.Add(this.__BuildControl__control169());
+            __ctrl.Add(this.__BuildControl__control173());
+            __ctrl.Add(this.__BuildControl__control177());
+            __ctrl.Add(this.__BuildControl__control181());
+            __ctrl.Add(this.__BuildControl__control185());
+            __ctrl.Add(this.__BuildControl__control189());
+            __ctrl.Add(this.__BuildControl__control195());
+            __ctrl.Add(this.__BuildControl__control199());
             // Description is added last, so it starts out as the rightmost column.
-            gridTemplateColumn = this.__BuildControl__control203();
-            __ctrl.Add(gridTemplateColumn);
+            __ctrl.Add(this.__BuildControl__control203());
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -357,22 +346,14 @@ this.ExportButton = @__Ctrl233;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control226(Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
 
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem = this.__BuildControl__control227();
-            __ctrl.Add(radComboBoxItem);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem1 = this.__BuildControl__control228();
-            __ctrl.Add(radComboBoxItem1);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem2 = this.__BuildControl__control229();
-            __ctrl.Add(radComboBoxItem2);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem3 = this.__BuildControl__control230();
-            __ctrl.Add(radComboBoxItem3);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem4 = this.__BuildControl__control231();
-            __ctrl.Add(radComboBoxItem4);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem5 = this.__BuildControl__control232();
-            __ctrl.Add(radComboBoxItem5);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem6 = this.__BuildControl__control233();
-            __ctrl.Add(radComboBoxItem6);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem7 = this.__BuildControl__control234();
-            __ctrl.Add(radComboBoxItem7);
+            __ctrl.Add(this.__BuildControl__control227());
+            __ctrl.Add(this.__BuildControl__control228());
+            __ctrl.Add(this.__BuildControl__control229());
+            __ctrl.Add(this.__BuildControl__control230());
+            __ctrl.Add(this.__BuildControl__control231());
+            __ctrl.Add(this.__BuildControl__control232());
+            __ctrl.Add(this.__BuildControl__control233());
+            __ctrl.Add(this.__BuildControl__control234());
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -580,22 +561,14 @@ this.PurgeAuditingDiv = @__Ctrl246;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control238(Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
 
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem8 = this.__BuildControl__control239();
-            __ctrl.Add(radComboBoxItem8);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem9 = this.__BuildControl__control240();
-            __ctrl.Add(radComboBoxItem9);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem10 = this.__BuildControl__control241();
-            __ctrl.Add(radComboBoxItem10);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem11 = this.__BuildControl__control242();
-            __ctrl.Add(radComboBoxItem11);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem12 = this.__BuildControl__control243();
-            __ctrl.Add(radComboBoxItem12);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem13 = this.__BuildControl__control244();
-            __ctrl.Add(radComboBoxItem13);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem14 = this.__BuildControl__control245();
-            __ctrl.Add(radComboBoxItem14);
-            Telerik.Web.UI.RadComboBoxItem radComboBoxItem15 = this.__BuildControl__control246();
-            __ctrl.Add(radComboBoxItem15);
+            __ctrl.Add(this.__BuildControl__control239());
+            __ctrl.Add(this.__BuildControl__control240());
+            __ctrl.Add(this.__BuildControl__control241());
+            __ctrl.Add(this.__BuildControl__control242());
+            __ctrl.Add(this.__BuildControl__control243());
+            __ctrl.Add(this.__BuildControl__control244());
+            __ctrl.Add(this.__BuildControl__control245());
+            __ctrl.Add(this.__BuildControl__control246());
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
